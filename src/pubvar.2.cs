@@ -5080,4 +5080,19 @@ public partial class pubvar{
 		myint = j;
 	}
 	#endregion
+
+	/// <summary>
+	/// Copies every array of mydic2's entry i into mydic's slot j.
+	/// </summary>
+	public void copyDict2Dict(int i, int j){
+		mydic.wid[j] = mydic2.wid[i];
+		mydic.rankx[j] = mydic2.rankx[i];
+		mydic.engword[j] = mydic2.engword[i];
+		mydic.chnword[j] = mydic2.chnword[i];
+		mydic.fn[j] = mydic2.fn[i];
+		mydic.avoiditems[j] = mydic2.avoiditems[i];
+		mydic.preferitems[j] = mydic2.preferitems[i];
+		mydic.flagitems[j] = mydic2.flagitems[i];
+		mydic.numitems[j] = mydic2.numitems[i];
+	}
 }

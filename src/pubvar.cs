@@ -293,7 +293,7 @@ public partial class pubvar
 		true
 	};
 
-	public static int myinttmp;
+	public static int myinttmp = pubvar.myint;
 
 	/// <summary>
 	/// Static initializers run in textual order within this file, so myint must stay declared above
