@@ -531,4 +531,81 @@ public partial class pubvar
 	private static Dictionary<string, int> bx;
 
 	private static Dictionary<string, int> bz;
+
+	public class dicwords
+	{
+		public int[] wid;
+
+		public int[] rankx;
+
+		public string[] engword;
+
+		public string[] chnword;
+
+		public string[] fn;
+
+		public string[] avoiditems;
+
+		public string[] preferitems;
+
+		public bool[] flagitems;
+
+		public int[] numitems;
+
+		public dicwords(int[] wid, int[] rankx, string[] engword, string[] chnword, string[] fn, string[] avoiditems, string[] preferitems, bool[] flagitems, int[] numitems)
+		{
+			this.wid = wid;
+			this.rankx = rankx;
+			this.engword = engword;
+			this.chnword = chnword;
+			this.fn = fn;
+			this.avoiditems = avoiditems;
+			this.preferitems = preferitems;
+			this.flagitems = flagitems;
+			this.numitems = numitems;
+		}
+	}
+
+	public class pickeditems
+	{
+		public int[] numitems1;
+
+		public int[] numitems2;
+
+		public bool[] flagitems;
+
+		public string[] textitems1;
+
+		public int[] numitems3;
+
+		public string[] textitems2;
+
+		public int[] numitems4;
+
+		public string[] textitems3;
+
+		public int[] numitems5;
+
+		public string[] textitems4;
+
+		public int[] numitems6;
+
+		public string[] textitems5;
+
+		public pickeditems(int[] numitems1, int[] numitems2, bool[] flagitems, string[] textitems1, int[] numitems3, string[] textitems2, int[] numitems4, string[] textitems3, int[] numitems5, string[] textitems4, int[] numitems6, string[] textitems5)
+		{
+			this.numitems1 = numitems1;
+			this.numitems2 = numitems2;
+			this.flagitems = flagitems;
+			this.textitems1 = textitems1;
+			this.numitems3 = numitems3;
+			this.textitems2 = textitems2;
+			this.numitems4 = numitems4;
+			this.textitems3 = textitems3;
+			this.numitems5 = numitems5;
+			this.textitems4 = textitems4;
+			this.numitems6 = numitems6;
+			this.textitems5 = textitems5;
+		}
+	}
 }
