@@ -453,9 +453,9 @@ public partial class pubvar
 
 	public static int[] grphScores = new int[7];
 
-	public static string serverBaseAddr = "http://www.vocabtest.example";
+	public static string serverBaseAddr = "https://www.vocabtest.example";
 
-	public static string serverBaseAddrSC = "http://www.vocabtest-cn.example/app2";
+	public static string serverBaseAddrSC = "https://www.vocabtest-cn.example/app2";
 
 	public static string HelpBaseAddr = "http://help.vocabtest.example/directions/directions2-cht.php";
 

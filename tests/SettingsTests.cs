@@ -17,7 +17,10 @@ public class SettingsTests
 		foreach (string url in new[] { pubvar.serverAddr, pubvar.LoginURL, pubvar.LoginURL2, pubvar.LogoutURL, pubvar.getCertURL, pubvar.saveCertURL, pubvar.getLastScoreURL, pubvar.SetUserAgreeURL, pubvar.SetAutoAuthURL, pubvar.SaveScoreURL, pubvar.saveRegURL })
 		{
 			Assert.StartsWith(pubvar.serverBaseAddr + "/", url);
+			Assert.StartsWith("https://", url);
 		}
+
+		Assert.StartsWith("https://", pubvar.serverBaseAddrSC);
 
 		int slots = pubvar.TotalNumVoc + 1;
 		foreach (pubvar.dicwords dic in new[] { pubvar.mydic, pubvar.mydic2 })
