@@ -421,7 +421,7 @@ public partial class pubvar
 	/// Screen.width is read only once, when the type is first used, so a later resize leaves this
 	/// value stale. For example, a width of 1280 gives (1280 − 1024) / 2 = 128.
 	/// </summary>
-	public static float deltaW = ((float)Screen.width - pubvar.baseW) / 2f;
+	public static float deltaW = (Screen.width - pubvar.baseW) / 2f;
 
 	private int i;
 
